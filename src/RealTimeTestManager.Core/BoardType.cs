@@ -1,0 +1,8 @@
+namespace torneTec.RealTimeTesting.RealTimeTestManager.Core
+{
+    public enum BoardType
+    {
+        Hardware,
+        Simulation
+    }
+}
